@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: only what AdManager.cs uses.
+namespace UnityEngine
+{
+    public class MonoBehaviour
+    {
+    }
+
+    public static class Debug
+    {
+        public static void Log(object message) => System.Console.WriteLine(message);
+    }
+}
+
+namespace UnityEngine.UI
+{
+}
